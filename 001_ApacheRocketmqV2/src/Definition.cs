@@ -7,6 +7,64 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Apache.Rocketmq.V2 {
 
+  /// <summary>Holder for reflection information generated from apache/rocketmq/v2/definition.proto</summary>
+  public static partial class DefinitionReflection {
+
+    #region Descriptor
+    /// <summary>File descriptor for apache/rocketmq/v2/definition.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static DefinitionReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "CiNhcGFjaGUvcm9ja2V0bXEvdjIvZGVmaW5pdGlvbi5wcm90bxISYXBhY2hl",
+            "LnJvY2tldG1xLnYyGh5nb29nbGUvcHJvdG9idWYvZHVyYXRpb24ucHJvdG8a",
+            "H2FwYWNoZS9yb2NrZXRtcS92Mi9jb21tb24ucHJvdG8ikAEKAlVBEjgKCGxh",
+            "bmd1YWdlGAEgASgOMhwuYXBhY2hlLnJvY2tldG1xLnYyLkxhbmd1YWdlUghs",
+            "YW5ndWFnZRIYCgd2ZXJzaW9uGAIgASgJUgd2ZXJzaW9uEhoKCHBsYXRmb3Jt",
+            "GAMgASgJUghwbGF0Zm9ybRIaCghob3N0bmFtZRgEIAEoCVIIaG9zdG5hbWUi",
+            "rgQKCFNldHRpbmdzEkQKC2NsaWVudF90eXBlGAEgASgOMh4uYXBhY2hlLnJv",
+            "Y2tldG1xLnYyLkNsaWVudFR5cGVIAVIKY2xpZW50VHlwZYgBARJACgxhY2Nl",
+            "c3NfcG9pbnQYAiABKAsyHS5hcGFjaGUucm9ja2V0bXEudjIuRW5kcG9pbnRz",
+            "UgthY2Nlc3NQb2ludBJGCg5iYWNrb2ZmX3BvbGljeRgDIAEoCzIfLmFwYWNo",
+            "ZS5yb2NrZXRtcS52Mi5SZXRyeVBvbGljeVINYmFja29mZlBvbGljeRJCCg9y",
+            "ZXF1ZXN0X3RpbWVvdXQYBCABKAsyGS5nb29nbGUucHJvdG9idWYuRHVyYXRp",
+            "b25SDnJlcXVlc3RUaW1lb3V0EkAKCnB1Ymxpc2hpbmcYBSABKAsyHi5hcGFj",
+            "aGUucm9ja2V0bXEudjIuUHVibGlzaGluZ0gAUgpwdWJsaXNoaW5nEkYKDHN1",
+            "YnNjcmlwdGlvbhgGIAEoCzIgLmFwYWNoZS5yb2NrZXRtcS52Mi5TdWJzY3Jp",
+            "cHRpb25IAFIMc3Vic2NyaXB0aW9uEjUKCnVzZXJfYWdlbnQYByABKAsyFi5h",
+            "cGFjaGUucm9ja2V0bXEudjIuVUFSCXVzZXJBZ2VudBIyCgZtZXRyaWMYCCAB",
+            "KAsyGi5hcGFjaGUucm9ja2V0bXEudjIuTWV0cmljUgZtZXRyaWNCCQoHcHVi",
+            "X3N1YkIOCgxfY2xpZW50X3R5cGUimgEKClB1Ymxpc2hpbmcSNAoGdG9waWNz",
+            "GAEgAygLMhwuYXBhY2hlLnJvY2tldG1xLnYyLlJlc291cmNlUgZ0b3BpY3MS",
+            "IgoNbWF4X2JvZHlfc2l6ZRgCIAEoBVILbWF4Qm9keVNpemUSMgoVdmFsaWRh",
+            "dGVfbWVzc2FnZV90eXBlGAMgASgIUhN2YWxpZGF0ZU1lc3NhZ2VUeXBlIsgC",
+            "CgxTdWJzY3JpcHRpb24SMgoFZ3JvdXAYASABKAsyHC5hcGFjaGUucm9ja2V0",
+            "bXEudjIuUmVzb3VyY2VSBWdyb3VwEksKDXN1YnNjcmlwdGlvbnMYAiADKAsy",
+            "JS5hcGFjaGUucm9ja2V0bXEudjIuU3Vic2NyaXB0aW9uRW50cnlSDXN1YnNj",
+            "cmlwdGlvbnMSFwoEZmlmbxgDIAEoCEgAUgRmaWZviAEBEjEKEnJlY2VpdmVf",
+            "YmF0Y2hfc2l6ZRgEIAEoBUgBUhByZWNlaXZlQmF0Y2hTaXpliAEBEksKFGxv",
+            "bmdfcG9sbGluZ190aW1lb3V0GAUgASgLMhkuZ29vZ2xlLnByb3RvYnVmLkR1",
+            "cmF0aW9uUhJsb25nUG9sbGluZ1RpbWVvdXRCBwoFX2ZpZm9CFQoTX3JlY2Vp",
+            "dmVfYmF0Y2hfc2l6ZSJVCgZNZXRyaWMSDgoCb24YASABKAhSAm9uEjsKCWVu",
+            "ZHBvaW50cxgCIAEoCzIdLmFwYWNoZS5yb2NrZXRtcS52Mi5FbmRwb2ludHNS",
+            "CWVuZHBvaW50c0IVqgISQXBhY2hlLlJvY2tldG1xLlYyUAFiBnByb3RvMw=="));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.DurationReflection.Descriptor, global::Apache.Rocketmq.V2.CommonReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::Apache.Rocketmq.V2.UA), global::Apache.Rocketmq.V2.UA.Parser, new[]{ "Language", "Version", "Platform", "Hostname" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Apache.Rocketmq.V2.Settings), global::Apache.Rocketmq.V2.Settings.Parser, new[]{ "ClientType", "AccessPoint", "BackoffPolicy", "RequestTimeout", "Publishing", "Subscription", "UserAgent", "Metric" }, new[]{ "PubSub", "ClientType" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Apache.Rocketmq.V2.Publishing), global::Apache.Rocketmq.V2.Publishing.Parser, new[]{ "Topics", "MaxBodySize", "ValidateMessageType" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Apache.Rocketmq.V2.Subscription), global::Apache.Rocketmq.V2.Subscription.Parser, new[]{ "Group", "Subscriptions", "Fifo", "ReceiveBatchSize", "LongPollingTimeout" }, new[]{ "Fifo", "ReceiveBatchSize" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Apache.Rocketmq.V2.Metric), global::Apache.Rocketmq.V2.Metric.Parser, new[]{ "On", "Endpoints" }, null, null, null, null)
+          }));
+    }
+    #endregion
+  }
+
   #region Messages
   /// <summary>
   /// Language-specific information of user agent.
@@ -17,14 +75,29 @@ namespace Apache.Rocketmq.V2 {
   {
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<UA> Parser { get; }
+    public static pb::MessageParser<UA> Parser { get; } = new pb::MessageParser<UA>(() => new UA());
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pbr::MessageDescriptor Descriptor { get; }
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Apache.Rocketmq.V2.DefinitionReflection.Descriptor.MessageTypes[0]; }
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UA() { }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UA(UA other) : this() {
+      Language = other.Language;
+      version_ = other.version_;
+      platform_ = other.platform_;
+      hostname_ = other.hostname_;
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -285,7 +358,7 @@ namespace Apache.Rocketmq.V2 {
       // silently drops fields.
       switch(tag) {
           default:
-            input.SkipLastField();
+            pb::UnknownFieldSet.MergeFieldFrom(null, ref input);
             break;
           case 8: {
             Language = (global::Apache.Rocketmq.V2.Language) input.ReadEnum();
@@ -323,14 +396,40 @@ namespace Apache.Rocketmq.V2 {
     private int _hasBits0;
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<Settings> Parser { get; }
+    public static pb::MessageParser<Settings> Parser { get; } = new pb::MessageParser<Settings>(() => new Settings());
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pbr::MessageDescriptor Descriptor { get; }
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Apache.Rocketmq.V2.DefinitionReflection.Descriptor.MessageTypes[1]; }
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Settings() { }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Settings(Settings other) : this() {
+      _hasBits0 = other._hasBits0;
+      clientType_ = other.clientType_;
+      accessPoint_ = other.accessPoint_ != null ? other.accessPoint_.Clone() : null;
+      backoffPolicy_ = other.backoffPolicy_ != null ? other.backoffPolicy_.Clone() : null;
+      requestTimeout_ = other.requestTimeout_ != null ? other.requestTimeout_.Clone() : null;
+      userAgent_ = other.userAgent_ != null ? other.userAgent_.Clone() : null;
+      metric_ = other.metric_ != null ? other.metric_.Clone() : null;
+      switch (other.PubSubCase) {
+        case PubSubOneofCase.Publishing:
+          Publishing = other.Publishing.Clone();
+          break;
+        case PubSubOneofCase.Subscription:
+          Subscription = other.Subscription.Clone();
+          break;
+      }
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -827,7 +926,7 @@ namespace Apache.Rocketmq.V2 {
       }
       switch(tag) {
           default:
-            input.SkipLastField();
+            pb::UnknownFieldSet.MergeFieldFrom(null, ref input);
             break;
           case 8: {
             ClientType = (global::Apache.Rocketmq.V2.ClientType) input.ReadEnum();
@@ -899,14 +998,28 @@ namespace Apache.Rocketmq.V2 {
   {
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<Publishing> Parser { get; }
+    public static pb::MessageParser<Publishing> Parser { get; } = new pb::MessageParser<Publishing>(() => new Publishing());
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pbr::MessageDescriptor Descriptor { get; }
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Apache.Rocketmq.V2.DefinitionReflection.Descriptor.MessageTypes[2]; }
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Publishing() { }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Publishing(Publishing other) : this() {
+      topics_ = other.topics_.Clone();
+      MaxBodySize = other.MaxBodySize;
+      ValidateMessageType = other.ValidateMessageType;
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -1093,7 +1206,7 @@ namespace Apache.Rocketmq.V2 {
       }
       switch(tag) {
           default:
-            input.SkipLastField();
+            pb::UnknownFieldSet.MergeFieldFrom(null, ref input);
             break;
           case 10: {
             topics_.AddEntriesFrom(ref input, _repeated_topics_codec);
@@ -1124,14 +1237,31 @@ namespace Apache.Rocketmq.V2 {
     private int _hasBits0;
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<Subscription> Parser { get; }
+    public static pb::MessageParser<Subscription> Parser { get; } = new pb::MessageParser<Subscription>(() => new Subscription());
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pbr::MessageDescriptor Descriptor { get; }
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Apache.Rocketmq.V2.DefinitionReflection.Descriptor.MessageTypes[3]; }
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Subscription() { }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Subscription(Subscription other) : this() {
+      _hasBits0 = other._hasBits0;
+      group_ = other.group_ != null ? other.group_.Clone() : null;
+      subscriptions_ = other.subscriptions_.Clone();
+      fifo_ = other.fifo_;
+      receiveBatchSize_ = other.receiveBatchSize_;
+      longPollingTimeout_ = other.longPollingTimeout_ != null ? other.longPollingTimeout_.Clone() : null;
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -1435,7 +1565,7 @@ namespace Apache.Rocketmq.V2 {
       }
       switch(tag) {
           default:
-            input.SkipLastField();
+            pb::UnknownFieldSet.MergeFieldFrom(null, ref input);
             break;
           case 10: {
             if (group_ == null) {
@@ -1475,14 +1605,27 @@ namespace Apache.Rocketmq.V2 {
   {
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<Metric> Parser { get; }
+    public static pb::MessageParser<Metric> Parser { get; } = new pb::MessageParser<Metric>(() => new Metric());
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pbr::MessageDescriptor Descriptor { get; }
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Apache.Rocketmq.V2.DefinitionReflection.Descriptor.MessageTypes[4]; }
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Metric() { }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Metric(Metric other) : this() {
+      On = other.On;
+      endpoints_ = other.endpoints_ != null ? other.endpoints_.Clone() : null;
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -1650,7 +1793,7 @@ namespace Apache.Rocketmq.V2 {
       }
       switch(tag) {
           default:
-            input.SkipLastField();
+            pb::UnknownFieldSet.MergeFieldFrom(null, ref input);
             break;
           case 8: {
             On = input.ReadBool();
