@@ -1,5 +1,7 @@
+using System.Linq;
 using Apache.Rocketmq.V2;
 using Google.Protobuf;
+using Google.Protobuf.Reflection;
 using Xunit;
 
 namespace Client.Tests {
@@ -14,11 +16,11 @@ namespace Client.Tests {
                 Assert.Equal(message.ClrType, message.Parser.ParseFrom(new byte[0]).GetType());
             }
             Assert.Equal(17, Assert.Single(file.Services).Methods.Count);
-            Assert.Same(AckMessageRequest.Descriptor, file.FindTypeByName<Google.Protobuf.Reflection.MessageDescriptor>("AckMessageRequest"));
+            Assert.Same(AckMessageRequest.Descriptor, file.FindTypeByName<MessageDescriptor>("AckMessageRequest"));
 
             var definition = DefinitionReflection.Descriptor;
             Assert.Equal(new[] { "UA", "Settings", "Publishing", "Subscription", "Metric" },
-                System.Linq.Enumerable.Select(definition.MessageTypes, m => m.Name));
+                definition.MessageTypes.Select(m => m.Name));
             Assert.Same(definition, Settings.Descriptor.File);
         }
 
