@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.Loader;
 using System.Text;
 using System.Threading;
 using Org.Apache.Rocketmq;
@@ -36,6 +37,21 @@ namespace Client.Tests {
             } finally {
                 collector.Kill(true);
             }
+        }
+
+        [Fact]
+        public void ShutdownRightAfterTheFirstReadShutsTheProviderDown() {
+            // A load context of its own gives the initializer fresh static state.
+            var assembly = new AssemblyLoadContext("tracing").LoadFromAssemblyPath(typeof(OpenTracingInitializer).Assembly.Location);
+            Type initializer = assembly.GetType(typeof(OpenTracingInitializer).FullName);
+            var tracingActivity = initializer.GetProperty(nameof(OpenTracingInitializer.TracingActivity));
+
+            tracingActivity.GetValue(null);
+            initializer.GetMethod(nameof(OpenTracingInitializer.Shutdown)).Invoke(null, null);
+
+            var source = (ActivitySource) tracingActivity.GetValue(null);
+            Assert.NotNull(source);
+            Assert.False(source.HasListeners());
         }
 
         private static Process StartCollector(int port, StringBuilder output) {

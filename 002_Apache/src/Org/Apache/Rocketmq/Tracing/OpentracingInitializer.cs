@@ -24,16 +24,23 @@ namespace Org.Apache.Rocketmq.Tracing
 
         private static Thread _shutdownThread = null;
 
+        private static readonly object _threadLock = new object();
+
+        private static ManualResetEvent _builtEvent = new ManualResetEvent(false);
+
         public static ActivitySource TracingActivity
         {
             get
             {
                 // The first read starts the worker thread, which sets the source later, so early
                 // reads may return null.
-                if (_shutdownThread == null)
+                lock (_threadLock)
                 {
-                    _shutdownThread = new Thread(RunOpenTracing);
-                    _shutdownThread.Start();
+                    if (_shutdownThread == null)
+                    {
+                        _shutdownThread = new Thread(RunOpenTracing);
+                        _shutdownThread.Start();
+                    }
                 }
                 return _activitySource;
             }
@@ -60,12 +67,21 @@ namespace Org.Apache.Rocketmq.Tracing
                 .AddGrpcClientInstrumentation()
                 .Build();
             _activitySource = new ActivitySource(MqConstants.RocketmqSdk, "5.2.0");
+            _builtEvent.Set();
             _shutdownEvent.WaitOne();
             Logger.Debug("Closed Opentracing");
         }
 
         public static void Shutdown()
         {
+            lock (_threadLock)
+            {
+                // A started worker may still be building the provider, which must be flushed too.
+                if (_shutdownThread != null)
+                {
+                    _builtEvent.WaitOne();
+                }
+            }
             if (_provider != null)
             {
                 // Flushing first lets batched spans export before the provider stops.
