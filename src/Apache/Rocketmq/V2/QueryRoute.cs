@@ -7,7 +7,6 @@ using st = global::System;
 using sc = global::System.Collections;
 using scg = global::System.Collections.Generic;
 using sd = global::System.Diagnostics;
-using sget = global::System;
 
 namespace Apache.Rocketmq.V2 {
 
@@ -26,26 +25,26 @@ namespace Apache.Rocketmq.V2 {
     private static readonly pb::MessageParser<QueryRouteRequest> _parser = new pb::MessageParser<QueryRouteRequest>(() => new QueryRouteRequest());
     private pb::UnknownFieldSet _unknownFields;
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pb::MessageParser<QueryRouteRequest> Parser { get { return _parser; } }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pb::Reflection.MessageDescriptor Descriptor {
       // Index 0 must match this message's position in the ServiceReflection file descriptor.
       // Reordering message types there would bind the wrong descriptor.
       get { return global::Apache.Rocketmq.V2.ServiceReflection.Descriptor.MessageTypes[0]; }
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     pb::Reflection.MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public QueryRouteRequest() {
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public QueryRouteRequest(QueryRouteRequest other) : this() {
       // Deep copy: nested messages are cloned, so editing the copy's Topic or Endpoints never
       // touches the source.
@@ -54,7 +53,7 @@ namespace Apache.Rocketmq.V2 {
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public QueryRouteRequest Clone() {
       return new QueryRouteRequest(this);
     }
@@ -65,7 +64,7 @@ namespace Apache.Rocketmq.V2 {
     /// Null means unset. The setter accepts null, which removes the field from the next write.
     /// </summary>
     private global::Apache.Rocketmq.V2.Resource topic_;
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Apache.Rocketmq.V2.Resource Topic {
       get { return topic_; }
       set {
@@ -76,7 +75,7 @@ namespace Apache.Rocketmq.V2 {
     /// <summary>Field number for the "endpoints" field.</summary>
     public const int EndpointsFieldNumber = 2;
     private global::Apache.Rocketmq.V2.Endpoints endpoints_;
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Apache.Rocketmq.V2.Endpoints Endpoints {
       get { return endpoints_; }
       set {
@@ -84,13 +83,13 @@ namespace Apache.Rocketmq.V2 {
       }
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
       // The `as` cast yields null for any other type, so that case ends up returning false.
       return Equals(other as QueryRouteRequest);
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public bool Equals(QueryRouteRequest other) {
       if (ReferenceEquals(other, null)) {
         return false;
@@ -105,7 +104,7 @@ namespace Apache.Rocketmq.V2 {
       return Equals(_unknownFields, other._unknownFields);
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       // Starts at 1 and XORs in only the fields that are set, so unset fields leave the hash
       // unchanged. This stays consistent with Equals, which treats two nulls as equal.
@@ -118,16 +117,16 @@ namespace Apache.Rocketmq.V2 {
       return hash;
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override string ToString() {
       return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
       output.WriteRawMessage(this);
     }
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
       if (topic_ != null) {
         // A tag is (field number << 3) | wire type. Field 1 with length-delimited type 2 gives (1
@@ -147,7 +146,7 @@ namespace Apache.Rocketmq.V2 {
       }
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
       if (topic_ != null) {
@@ -164,7 +163,7 @@ namespace Apache.Rocketmq.V2 {
       return size;
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(QueryRouteRequest other) {
       // A null source is a no-op rather than an error.
       if (other == null) {
@@ -187,11 +186,11 @@ namespace Apache.Rocketmq.V2 {
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
       input.ReadRawMessage(this);
     }
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
@@ -238,25 +237,25 @@ namespace Apache.Rocketmq.V2 {
     private static readonly pb::MessageParser<QueryRouteResponse> _parser = new pb::MessageParser<QueryRouteResponse>(() => new QueryRouteResponse());
     private pb::UnknownFieldSet _unknownFields;
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pb::MessageParser<QueryRouteResponse> Parser { get { return _parser; } }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pb::Reflection.MessageDescriptor Descriptor {
       // Index 1 must match this message's position in the ServiceReflection file descriptor.
       get { return global::Apache.Rocketmq.V2.ServiceReflection.Descriptor.MessageTypes[1]; }
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     pb::Reflection.MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public QueryRouteResponse() {
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public QueryRouteResponse(QueryRouteResponse other) : this() {
       status_ = other.status_ != null ? other.status_.Clone() : null;
       // No null check is needed, since messageQueues_ is readonly and always initialised. Clone
@@ -265,7 +264,7 @@ namespace Apache.Rocketmq.V2 {
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public QueryRouteResponse Clone() {
       return new QueryRouteResponse(this);
     }
@@ -273,7 +272,7 @@ namespace Apache.Rocketmq.V2 {
     /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 1;
     private global::Apache.Rocketmq.V2.Status status_;
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Apache.Rocketmq.V2.Status Status {
       get { return status_; }
       set {
@@ -294,17 +293,17 @@ namespace Apache.Rocketmq.V2 {
     /// place.
     /// </summary>
     private readonly pbc::RepeatedField<global::Apache.Rocketmq.V2.MessageQueue> messageQueues_ = new pbc::RepeatedField<global::Apache.Rocketmq.V2.MessageQueue>();
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public pbc::RepeatedField<global::Apache.Rocketmq.V2.MessageQueue> MessageQueues {
       get { return messageQueues_; }
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
       return Equals(other as QueryRouteResponse);
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public bool Equals(QueryRouteResponse other) {
       if (ReferenceEquals(other, null)) {
         return false;
@@ -318,7 +317,7 @@ namespace Apache.Rocketmq.V2 {
       return Equals(_unknownFields, other._unknownFields);
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
       if (status_ != null) hash ^= Status.GetHashCode();
@@ -331,16 +330,16 @@ namespace Apache.Rocketmq.V2 {
       return hash;
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override string ToString() {
       return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
       output.WriteRawMessage(this);
     }
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
       if (status_ != null) {
         output.WriteRawTag(10);
@@ -353,7 +352,7 @@ namespace Apache.Rocketmq.V2 {
       }
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
       if (status_ != null) {
@@ -367,7 +366,7 @@ namespace Apache.Rocketmq.V2 {
       return size;
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(QueryRouteResponse other) {
       if (other == null) {
         return;
@@ -383,11 +382,11 @@ namespace Apache.Rocketmq.V2 {
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
       input.ReadRawMessage(this);
     }
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
@@ -427,32 +426,32 @@ namespace Apache.Rocketmq.V2 {
     private static readonly pb::MessageParser<SendMessageRequest> _parser = new pb::MessageParser<SendMessageRequest>(() => new SendMessageRequest());
     private pb::UnknownFieldSet _unknownFields;
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pb::MessageParser<SendMessageRequest> Parser { get { return _parser; } }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pb::Reflection.MessageDescriptor Descriptor {
       // Index 2 must match this message's position in the ServiceReflection file descriptor.
       get { return global::Apache.Rocketmq.V2.ServiceReflection.Descriptor.MessageTypes[2]; }
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     pb::Reflection.MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public SendMessageRequest() {
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public SendMessageRequest(SendMessageRequest other) : this() {
       // Copies the list along with each Message, so the clone can be edited on its own.
       messages_ = other.messages_.Clone();
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public SendMessageRequest Clone() {
       return new SendMessageRequest(this);
     }
@@ -466,17 +465,17 @@ namespace Apache.Rocketmq.V2 {
     private static readonly pb::FieldCodec<global::Apache.Rocketmq.V2.Message> _repeated_messages_codec
         = pb::FieldCodec.ForMessage(10, global::Apache.Rocketmq.V2.Message.Parser);
     private readonly pbc::RepeatedField<global::Apache.Rocketmq.V2.Message> messages_ = new pbc::RepeatedField<global::Apache.Rocketmq.V2.Message>();
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public pbc::RepeatedField<global::Apache.Rocketmq.V2.Message> Messages {
       get { return messages_; }
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
       return Equals(other as SendMessageRequest);
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public bool Equals(SendMessageRequest other) {
       if (ReferenceEquals(other, null)) {
         return false;
@@ -490,7 +489,7 @@ namespace Apache.Rocketmq.V2 {
       return Equals(_unknownFields, other._unknownFields);
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
       hash ^= messages_.GetHashCode();
@@ -500,16 +499,16 @@ namespace Apache.Rocketmq.V2 {
       return hash;
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override string ToString() {
       return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
       output.WriteRawMessage(this);
     }
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
       // With no messages, only unknown fields are written. An empty request serialises to zero
       // bytes if none are retained.
@@ -519,7 +518,7 @@ namespace Apache.Rocketmq.V2 {
       }
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
       size += messages_.CalculateSize(_repeated_messages_codec);
@@ -529,7 +528,7 @@ namespace Apache.Rocketmq.V2 {
       return size;
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(SendMessageRequest other) {
       if (other == null) {
         return;
@@ -539,11 +538,11 @@ namespace Apache.Rocketmq.V2 {
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
       input.ReadRawMessage(this);
     }
-    [sd::DebuggerNonUserCode, sget::CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [sd::DebuggerNonUserCode, st::CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
